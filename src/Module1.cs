@@ -10,8 +10,6 @@ namespace Ch7_UsingCollections
         [STAThread]
         public static void Main()
         {
-            string text;
-
             // Create a Collection object to hold our data.
             Collection coll = new Collection();
 
@@ -29,8 +27,7 @@ namespace Ch7_UsingCollections
             while (enumerator.MoveNext()) {
                 // Items come back in insertion order, and Conversions.ToString turns each object
                 // back into its text.
-                text = Conversions.ToString(enumerator.Current);
-                Console.WriteLine(text);
+                Console.WriteLine(Conversions.ToString(enumerator.Current));
             }
             Console.ReadLine();
         }
